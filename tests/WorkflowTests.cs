@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MIBERA.Tests
 {
-    // MyWorkflow through the stand-in runtime, joined to DocumentService and Document as the start joins them.
+    // MyWorkflow through the stand-in runtime, joined to DocumentService and Document as the console host joins them.
     public class WorkflowTests
     {
         private static readonly string[] Fields =
